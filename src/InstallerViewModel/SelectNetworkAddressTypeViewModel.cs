@@ -108,7 +108,12 @@ namespace InstallerViewModel
         /// </summary>
         private static bool HasFourOctets(string address)
         {
-            return address != null && address.Split('.').Length == 4 && !address.Split('.').Any(string.IsNullOrEmpty);
+            if (address == null)
+            {
+                return false;
+            }
+            string[] octets = address.Split('.');
+            return octets.Length == 4 && !octets.Any(string.IsNullOrEmpty);
         }
     }
 }
