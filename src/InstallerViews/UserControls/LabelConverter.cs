@@ -14,6 +14,10 @@ namespace InstallerViews.UserControls
             // The culture passed in by WPF is ignored; the resource culture is always used.
             culture = Resources.AppResource.Culture;
 
+            if (value == null)
+            {
+                return null;
+            }
             // With parameter "List", each item is translated and any key without a resource is
             // kept as is, e.g. ["None","abc"] becomes [translated None, "abc"].
             if (parameter != null && parameter.ToString() == "List")
@@ -21,10 +25,6 @@ namespace InstallerViews.UserControls
                 var list = (List<string>)value;
                 return (from item in list select Resources.AppResource.ResourceManager.GetString(item.ToString(), culture) != null ? Resources.AppResource.ResourceManager.GetString(item.ToString(), culture) : item).ToList();
 
-            }
-            if (value == null)
-            {
-                return null;
             }
             // Returns null when the key has no resource.
             return Resources.AppResource.ResourceManager.GetString(value.ToString(), culture);
