@@ -24,9 +24,9 @@ namespace InstallerViews.UserControls
             this.DataContext = this._bonjourPrintServicesViewModel;
             this.grdViewFooter.DataContext = this._bonjourPrintServicesViewModel.GetButtonPanalObject();
 
-            // Focus starts on the agreement checkbox so the user can accept without reaching for
-            // the mouse.
-            this.chkAgreement.Focus();
+            // Focus starts on the agreement checkbox, once the page is loaded, so the user can accept
+            // without reaching for the mouse.
+            this.Loaded += (sender, e) => this.chkAgreement.Focus();
 
             tbHyperText.TextWrapping = TextWrapping.Wrap;
         }

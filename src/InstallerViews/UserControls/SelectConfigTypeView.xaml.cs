@@ -20,20 +20,23 @@ namespace InstallerViews.UserControls
             this.DataContext = _selectConfigTypeViewModel;
             _installerRootFooterViewModel = _selectConfigTypeViewModel.GetButtonPanalObject();
             grdViewFooter.DataContext = _installerRootFooterViewModel;
-            // Initial focus goes to the first enabled choice in the order Ethernet, WiFi, USB. USB
-            // is the fallback when neither network option is enabled.
-            if (_selectConfigTypeViewModel.IsEthernetEnabled)
+            // Initial focus goes, once the page is loaded, to the first enabled choice in the order
+            // Ethernet, WiFi, USB. USB is the fallback when neither network option is enabled.
+            this.Loaded += (sender, e) =>
             {
-                rdbEthernet.Focus();
-            }
-            else if (_selectConfigTypeViewModel.IsWiFiEnabled)
-            {
-                rdbWiFi.Focus();
-            }
-            else
-            {
-                rdbUSB.Focus();
-            }
+                if (_selectConfigTypeViewModel.IsEthernetEnabled)
+                {
+                    rdbEthernet.Focus();
+                }
+                else if (_selectConfigTypeViewModel.IsWiFiEnabled)
+                {
+                    rdbWiFi.Focus();
+                }
+                else
+                {
+                    rdbUSB.Focus();
+                }
+            };
         }
 
         /// <summary>
