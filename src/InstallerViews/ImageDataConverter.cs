@@ -22,10 +22,10 @@ namespace InstallerViews
             // The path is cut before the last "Installer" in the assembly directory; if that text
             // is absent, LastIndexOf returns -1 and Remove throws.
             string directoryPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Replace(@"file:\", string.Empty);
-            bool bFolderPath = File.Exists(directoryPath.Remove(directoryPath.LastIndexOf("Installer", System.StringComparison.Ordinal)) + ((List<string>)value)[1] + @"\" + ((List<string>)value)[0]);
+            bool fileExists = File.Exists(directoryPath.Remove(directoryPath.LastIndexOf("Installer", System.StringComparison.Ordinal)) + ((List<string>)value)[1] + @"\" + ((List<string>)value)[0]);
  
             // The bitmap is created only when the file exists, otherwise null is returned.
-            return bFolderPath ? ((((List<string>) value).Count != 0 && ((List<string>) value)[0] != null) ? new BitmapImage(new Uri(directoryPath.Remove(directoryPath.LastIndexOf("Installer", System.StringComparison.Ordinal)) + ((List<string>)value)[1] + @"\" + ((List<string>)value)[0])): null) : null;            
+            return fileExists ? ((((List<string>) value).Count != 0 && ((List<string>) value)[0] != null) ? new BitmapImage(new Uri(directoryPath.Remove(directoryPath.LastIndexOf("Installer", System.StringComparison.Ordinal)) + ((List<string>)value)[1] + @"\" + ((List<string>)value)[0])): null) : null;            
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
