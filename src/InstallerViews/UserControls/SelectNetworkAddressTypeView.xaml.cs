@@ -196,7 +196,7 @@ namespace InstallerViews.UserControls
                 // Parse throws on a null or malformed stored mask; the catch below then resets the
                 // footer buttons and leaves the boxes unchanged.
                 _staticSubnetMask = IPAddress.Parse(_selectNetworkAddressTypeViewModel.StaticSubnetMask).ToString();
-                if (_staticSubnetMask != null && VerifySubnetIsFilled())
+                if (_staticSubnetMask != null && VerifySubnetIsNotFilled())
                 {
                     ucSubnetIP.txtIPAdd1.Text = _staticSubnetMask.Split('.')[0];
                     ucSubnetIP.txtIPAdd2.Text = _staticSubnetMask.Split('.')[1];
@@ -226,7 +226,7 @@ namespace InstallerViews.UserControls
         /// True when at least one octet box is empty and the first box is not "0", which is the
         /// case in which the stored mask is written back into the boxes.
         /// </summary>
-        private bool VerifySubnetIsFilled()
+        private bool VerifySubnetIsNotFilled()
         {
             return (string.IsNullOrEmpty(ucSubnetIP.txtIPAdd1.Text) || 
                     string.IsNullOrEmpty(ucSubnetIP.txtIPAdd2.Text) ||
